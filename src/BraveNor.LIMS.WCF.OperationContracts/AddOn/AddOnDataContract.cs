@@ -1,0 +1,4 @@
+namespace BraveNor.LIMS.Services.OperationalContracts
+{
+
+}
