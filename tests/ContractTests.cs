@@ -59,7 +59,8 @@ namespace BraveNor.LIMS.Services.OperationalContracts.Tests
                 new BasicHttpBinding(), new EndpointAddress("http://localhost/" + contract.Name));
             try
             {
-                Assert.IsAssignableFrom(contract, factory.GetType().GetMethod("CreateChannel", Type.EmptyTypes).Invoke(factory, null));
+                object channel = factory.GetType().GetMethod("CreateChannel", Type.EmptyTypes).Invoke(factory, null);
+                Assert.True(contract.IsInstanceOfType(channel));
             }
             finally
             {
