@@ -47,7 +47,10 @@ namespace BraveNor.LIMS.Services.OperationalContracts.Tests
                         }
                     }
                 }
-                AddCarriedTypes(typeof(WelriTecFaultException), carried);
+                foreach (FaultDescription fault in operation.Faults)
+                {
+                    AddCarriedTypes(fault.DetailType, carried);
+                }
             }
             foreach (Type type in carried)
             {
