@@ -71,6 +71,17 @@ namespace BraveNor.LIMS.Services.OperationalContracts.Tests
             }
         }
 
+        [Fact]
+        public void ReportAndCore3ExportSideBySideIntoOneMetadataSet()
+        {
+            var exporter = new WsdlExporter();
+
+            exporter.ExportContract(ContractDescription.GetContract(typeof(ICore3)));
+            exporter.ExportContract(ContractDescription.GetContract(typeof(IReport)));
+
+            Assert.Empty(exporter.Errors);
+        }
+
         private static void AddCarriedTypes(Type type, HashSet<Type> carried)
         {
             if (type == null || type == typeof(void))

@@ -5,7 +5,7 @@ using BraveNor.LIMS.ServiceObjects;
 
 namespace BraveNor.LIMS.Services.OperationalContracts
 {
-    [ServiceContract(Namespace = "BraveNor.LIMS.ServiceObjects", Name = "ICore3")]
+    [ServiceContract(Namespace = "BraveNor.LIMS.ServiceObjects", Name = "IReport")]
     public interface IReport
     {
         #region ReportBatchEvent
