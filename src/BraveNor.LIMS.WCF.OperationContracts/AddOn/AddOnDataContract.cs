@@ -1,4 +1,0 @@
-namespace BraveNor.LIMS.Services.OperationalContracts
-{
-
-}
