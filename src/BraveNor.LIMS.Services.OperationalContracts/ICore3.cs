@@ -1,5 +1,4 @@
 using BraveNor.LIMS.ServiceObjects;
-using BraveNor.LIMS.Services.OperationalContracts;
 using System.Collections.Generic;
 using System.ServiceModel;
 
