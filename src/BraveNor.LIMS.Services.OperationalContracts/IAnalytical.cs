@@ -252,7 +252,7 @@ namespace BraveNor.LIMS.Services.OperationalContracts
         [FaultContract(typeof(WelriTecFaultException))]
         List<StandardItemSO> StandardItemSearch(WCFSearchParameter parameter);
         #endregion
-        #region Standard ???
+        #region StandardItem by JobID
         [OperationContract]
         [FaultContract(typeof(WelriTecFaultException))]
         List<StandardItemSO> GetStandardItemByJobID(long id);

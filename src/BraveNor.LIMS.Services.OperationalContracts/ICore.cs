@@ -807,7 +807,7 @@ namespace BraveNor.LIMS.Services.OperationalContracts
         List<object> GenericSearch(WCFSearchParameter parameter);
         #endregion
 
-        #region##################5#######Courier#################################
+        #region##########################Courier#################################
         /// <summary>
         /// Get all couriers
         /// </summary>
@@ -1637,7 +1637,7 @@ namespace BraveNor.LIMS.Services.OperationalContracts
         List<CurrencyRateConversionSO> CurrencyRateConversionSearch(WCFSearchParameter parameter);        
         #endregion
 
-        #region#####################################################INBOUDMESSAGE#################################
+        #region#####################################################INBOUNDMESSAGE#################################
         /// <summary>
         ///     Get the InboundMessage by id
         /// </summary>
@@ -1724,7 +1724,7 @@ namespace BraveNor.LIMS.Services.OperationalContracts
         List<InboundMessageSO> InboundMessageSearch(WCFSearchParameter parameter);        
         #endregion
 
-        #region#####################################################OUTBOUDMESSAGE#################################
+        #region#####################################################OUTBOUNDMESSAGE#################################
         /// <summary>
         ///     Get the OutboundMessage by id
         /// </summary>
@@ -3307,7 +3307,7 @@ namespace BraveNor.LIMS.Services.OperationalContracts
 
         #endregion
 
-        #region#####################################################LOCATRION CAPABILITY#################################
+        #region#####################################################LOCATION CAPABILITY#################################
         /// <summary>
         ///     Get the LocationCapability by id
         /// </summary>

@@ -7,7 +7,7 @@ namespace BraveNor.LIMS.Services.OperationalContracts
     [ServiceContract(Namespace = "BraveNor.LIMS.ServiceObjects", Name = "IInstrument")]
     public interface IInstrument
     {
-        #region Instrument Templata Service
+        #region Instrument Template Service
         [OperationContract()]
         [FaultContract(typeof(WelriTecFaultException))]
         InstrumentImportTemplateSO GetInstrumentImportTemplateByInstrumentImportTemplateID(int id);
@@ -226,7 +226,7 @@ namespace BraveNor.LIMS.Services.OperationalContracts
         List<InstrumentRunDetailSO> InstrumentRunDetailSearch(WCFSearchParameter parameter);
         #endregion
 
-        #region File Paser
+        #region File Parser
         [OperationContract()]
         [FaultContract(typeof(WelriTecFaultException))]
         FileParserSO GetFileParserByID(int iD);
